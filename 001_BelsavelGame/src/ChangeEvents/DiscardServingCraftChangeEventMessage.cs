@@ -1,0 +1,31 @@
+using Belsavel.CellBoard;
+using Belsavel.Core.Messages;
+using Belsavel.Core.ChangeEvents;
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.Game.ChangeEvents {
+[global::ProtoBuf.ProtoContract]
+public partial class DiscardServingCraftChangeEventMessage : ProtobufMessage, IChangeEvent, ICellChangeEvent {
+
+	public DiscardServingCraftChangeEventMessage() : base() {
+	}
+	public DiscardServingCraftChangeEventMessage(ulong cellId) : this() {
+		this.cellChangeEventMessage = new CellChangeEventMessage(cellId);
+	}
+
+	public CellChangeEventMessage CellChangeEventMessage {
+		get { return this.cellChangeEventMessage; }
+	}
+
+	public ChangeEventMessage ChangeEventMessage {
+		get { return this.cellChangeEventMessage.ChangeEventMessage; }
+	}
+
+	#if UNITY_EDITOR
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true)]
+#else
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true)]
+#endif
+	public CellChangeEventMessage cellChangeEventMessage;
+}
+}

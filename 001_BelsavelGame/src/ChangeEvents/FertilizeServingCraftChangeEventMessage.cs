@@ -1,0 +1,36 @@
+using Belsavel.CellBoard;
+using Belsavel.Core.Messages;
+using Belsavel.Core.ChangeEvents;
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.Game.ChangeEvents {
+[global::ProtoBuf.ProtoContract]
+public partial class FertilizeServingCraftChangeEventMessage : ProtobufMessage, IChangeEvent, ICellChangeEvent {
+
+	public FertilizeServingCraftChangeEventMessage() : base() {
+	}
+	public FertilizeServingCraftChangeEventMessage(int cost, ulong cellId) : this() {
+		this.cellChangeEventMessage = new CellChangeEventMessage(cellId);
+
+		this.cost = cost;
+	}
+
+	public CellChangeEventMessage CellChangeEventMessage {
+		get { return this.cellChangeEventMessage; }
+	}
+
+	public ChangeEventMessage ChangeEventMessage {
+		get { return this.cellChangeEventMessage.ChangeEventMessage; }
+	}
+
+	#if UNITY_EDITOR
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true)]
+#else
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true)]
+#endif
+	public CellChangeEventMessage cellChangeEventMessage;
+
+	[global::ProtoBuf.ProtoMember(2)]
+	public int cost;
+}
+}

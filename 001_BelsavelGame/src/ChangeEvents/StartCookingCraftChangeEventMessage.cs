@@ -1,0 +1,36 @@
+using Belsavel.CellBoard;
+using Belsavel.Core.Messages;
+using Belsavel.Core.ChangeEvents;
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.Game.ChangeEvents {
+[global::ProtoBuf.ProtoContract]
+public partial class StartCookingCraftChangeEventMessage : ProtobufMessage, IChangeEvent, ICellChangeEvent {
+
+	public StartCookingCraftChangeEventMessage() : base() {
+	}
+	public StartCookingCraftChangeEventMessage(int craftId, ulong cellId) : this() {
+		this.cellChangeEventMessage = new CellChangeEventMessage(cellId);
+
+		this.craftId = craftId;
+	}
+
+	public CellChangeEventMessage CellChangeEventMessage {
+		get { return this.cellChangeEventMessage; }
+	}
+
+	public ChangeEventMessage ChangeEventMessage {
+		get { return this.cellChangeEventMessage.ChangeEventMessage; }
+	}
+
+	#if UNITY_EDITOR
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true)]
+#else
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true)]
+#endif
+	public CellChangeEventMessage cellChangeEventMessage;
+
+	[global::ProtoBuf.ProtoMember(2)]
+	public int craftId;
+}
+}

@@ -1,0 +1,13 @@
+using System;
+using Belsavel.Core.Protobuf;
+using ProtoBuf;
+
+namespace Belsavel.Game
+{
+    [Serializable]
+    [ProtoContractTemplate]
+    public class OrderSlotScheduleDictionaryMessage : ProtobufDictionary<int, int>
+    {
+
+   }
+}

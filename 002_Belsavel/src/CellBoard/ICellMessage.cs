@@ -1,0 +1,10 @@
+namespace Belsavel.CellBoard
+{
+	public interface ICellMessage
+	{
+		/// <summary>
+		/// Exposes the shared base cell message.
+		/// </summary>
+		CellMessage BaseCell { get; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace Belsavel.Core.AppConstants
+{
+	public interface ISharedConstants
+	{
+		/// <summary>
+		/// Exposes the shared constants message.
+		/// </summary>
+		SharedConstantsMessage SharedConstants { get; }
+	}
+}

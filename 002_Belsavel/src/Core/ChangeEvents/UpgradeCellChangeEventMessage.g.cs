@@ -1,0 +1,36 @@
+// This file is machine-generated. Do not edit it.
+#pragma warning disable 3008
+
+namespace Belsavel.Core.ChangeEvents {
+  [global::ProtoBuf.ProtoContractAttribute()]
+  public class UpgradeCellChangeEventMessage : global::Belsavel.Core.Protobuf.ProtobufMessage, global::IChangeEvent, global::Belsavel.CellBoard.ICellChangeEvent, global::ISerializableByteArray {
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true)]
+    public global::CellChangeEventMessage cellChangeEventMessage = null;
+
+    [global::ProtoBuf.ProtoMemberAttribute(2)]
+    [S8ServerDefaultValueAttribute((int)0)]
+    public int newItemId = (int)0;
+
+    public UpgradeCellChangeEventMessage() {
+    }
+
+    public UpgradeCellChangeEventMessage(ulong cellId, int newItemId_) : this() {
+      this.cellChangeEventMessage = new global::CellChangeEventMessage(cellId);
+      this.newItemId = newItemId_;
+    }
+
+    public global::CellChangeEventMessage CellChangeEventMessage {
+      get {
+        return cellChangeEventMessage;
+      }
+    }
+
+    public global::ChangeEventMessage ChangeEventMessage {
+      get {
+        return cellChangeEventMessage.ChangeEventMessage;
+      }
+    }
+  }
+}
+
+#pragma warning restore 3008

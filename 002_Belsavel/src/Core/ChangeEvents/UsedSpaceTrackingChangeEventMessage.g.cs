@@ -1,0 +1,19 @@
+// This file is machine-generated. Do not edit it.
+#pragma warning disable 3008
+
+namespace Belsavel.Core.ChangeEvents {
+  [global::ProtoBuf.ProtoContractAttribute()]
+  public class UsedSpaceTrackingChangeEventMessage : global::Belsavel.Core.Protobuf.ProtobufMessage, global::IChangeEvent, global::ISerializableByteArray {
+    [global::ProtoBuf.ProtoMemberAttribute(2)]
+    public int assetBundleUsedDiskSpace = default(int);
+
+    public UsedSpaceTrackingChangeEventMessage() {
+      ChangeEventMessage = new global::ChangeEventMessage();
+    }
+
+    [global::ProtoBuf.ProtoMemberAttribute(1, Name = @"changeEventMessage", IsRequired = true)]
+    public global::ChangeEventMessage ChangeEventMessage { get; set; }
+  }
+}
+
+#pragma warning restore 3008
