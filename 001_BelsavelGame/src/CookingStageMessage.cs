@@ -1,4 +1,3 @@
-using Belsavel.Core.Messages;
 using Belsavel.Core.Protobuf;
 using System;
 

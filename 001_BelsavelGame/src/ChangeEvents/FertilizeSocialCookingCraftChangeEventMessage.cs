@@ -1,5 +1,4 @@
 using Belsavel.CellBoard;
-using Belsavel.Core.Messages;
 using Belsavel.Core.ChangeEvents;
 using Belsavel.Core.Protobuf;
 

@@ -1,5 +1,4 @@
 using Belsavel.Core.ChangeEvents;
-using Belsavel.Core.Messages;
 using Belsavel.Core.Protobuf;
 using System;
 

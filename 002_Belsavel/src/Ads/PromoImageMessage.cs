@@ -1,8 +1,6 @@
 using System;
 using ProtoBuf;
 using Belsavel.Core.Protobuf;
-using Belsavel.Game.Managers;
-using Belsavel.UIElements;
 using UnityEngine;
 
 namespace Belsavel.Ads

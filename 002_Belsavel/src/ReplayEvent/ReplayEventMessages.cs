@@ -1,7 +1,6 @@
 using ProtoBuf;
 using Belsavel.Currency;
 using Belsavel.Items;
-using Belsavel.Leaders;
 using Belsavel.Core.API;
 using Belsavel.Core.Protobuf;
 

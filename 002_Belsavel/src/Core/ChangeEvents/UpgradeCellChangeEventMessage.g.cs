@@ -3,9 +3,9 @@
 
 namespace Belsavel.Core.ChangeEvents {
   [global::ProtoBuf.ProtoContractAttribute()]
-  public class UpgradeCellChangeEventMessage : global::Belsavel.Core.Protobuf.ProtobufMessage, global::IChangeEvent, global::Belsavel.CellBoard.ICellChangeEvent, global::ISerializableByteArray {
+  public class UpgradeCellChangeEventMessage : global::Belsavel.Core.Protobuf.ProtobufMessage, global::Belsavel.Core.ChangeEvents.IChangeEvent, global::Belsavel.CellBoard.ICellChangeEvent, global::Belsavel.Core.ISerializableByteArray {
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true)]
-    public global::CellChangeEventMessage cellChangeEventMessage = null;
+    public global::Belsavel.Core.ChangeEvents.CellChangeEventMessage cellChangeEventMessage = null;
 
     [global::ProtoBuf.ProtoMemberAttribute(2)]
     [S8ServerDefaultValueAttribute((int)0)]
@@ -15,17 +15,17 @@ namespace Belsavel.Core.ChangeEvents {
     }
 
     public UpgradeCellChangeEventMessage(ulong cellId, int newItemId_) : this() {
-      this.cellChangeEventMessage = new global::CellChangeEventMessage(cellId);
+      this.cellChangeEventMessage = new global::Belsavel.Core.ChangeEvents.CellChangeEventMessage(cellId);
       this.newItemId = newItemId_;
     }
 
-    public global::CellChangeEventMessage CellChangeEventMessage {
+    public global::Belsavel.Core.ChangeEvents.CellChangeEventMessage CellChangeEventMessage {
       get {
         return cellChangeEventMessage;
       }
     }
 
-    public global::ChangeEventMessage ChangeEventMessage {
+    public global::Belsavel.Core.ChangeEvents.ChangeEventMessage ChangeEventMessage {
       get {
         return cellChangeEventMessage.ChangeEventMessage;
       }

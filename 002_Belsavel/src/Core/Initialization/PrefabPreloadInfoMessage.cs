@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Belsavel.Core.Protobuf;
-using Belsavel.Threading.Core;
 
 namespace Belsavel.Core.Initialization
 {

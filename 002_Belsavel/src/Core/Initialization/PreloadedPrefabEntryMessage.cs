@@ -1,5 +1,4 @@
 using ProtoBuf;
-using Belsavel.Game.Maps;
 
 namespace Belsavel.Core.Initialization
 {

@@ -5,7 +5,6 @@ namespace Belsavel.MysteryBox.ChangeEvents
 {
 	using Belsavel.Core.ChangeEvents;
 	using Belsavel.Core.Protobuf;
-	using Belsavel.Threading.Core;
 	using Belsavel.Currency;
 	using Belsavel.Rewards;
 	

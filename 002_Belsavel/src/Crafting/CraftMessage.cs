@@ -1,0 +1,15 @@
+using System;
+using ProtoBuf;
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.Crafting
+{
+    /// <summary>
+    /// Only the type is used here: nothing reads a field of this message.
+    /// </summary>
+    [Serializable]
+    [ProtoContract]
+    public class CraftMessage : ProtobufMessage
+    {
+    }
+}
