@@ -53,11 +53,11 @@ namespace Belsavel.Tests
         }
 
         [Fact]
-        public void WallPlaceFollowsItsAxes()
+        public void WallKeepsItsPlaceAndRotation()
         {
-            Assert.Equal(90, new WallMessage(1, 3, 1).rotation);
-            Assert.Equal(0, new WallMessage(1, 1, 3).rotation);
-            Assert.Equal(45, new WallMessage(1, 2, 2, 45).rotation);
+            Assert.Equal(45, new WallMessage(1, 3, 1, 45).rotation);
+            Assert.Equal(90, new WallMessage(1, 1, 3, 90).rotation);
+            Assert.Equal(0, new WallMessage(1, 3, 1).rotation);
 
             WallMessage wall = RoundTrip(new WallMessage(1, 3, 1));
             Assert.Equal((3f, 0f, 1f), (wall.Position.x, wall.Position.y, wall.Position.z));

@@ -30,6 +30,8 @@ namespace Belsavel.Tests
 
             CoinPackageMessage coins = RoundTrip(new CoinPackageMessage { _itemId = 9, _name = "pile", _favorCost = 4 });
             Assert.Equal((9, "pile", 4), (coins.ItemId, coins.Name, coins.FavorCost));
+
+            Assert.False(RoundTrip(new GameSettingsMessage { isHintsEnabled = false }).isHintsEnabled);
         }
 
         [Fact]

@@ -30,9 +30,7 @@ namespace Belsavel.CellBoard {
 
       this.z = z;
 
-      if (this.x > this.z) { this.rotation = 90; }
-      else if (this.x < this.z) { this.rotation = 0; }
-      else { this.rotation = rotation; }
+      this.rotation = rotation;
 
       this.decoration = null;
     }

@@ -16,7 +16,7 @@ namespace Belsavel.Core.GameContext
             isHintsEnabled = true;
         }
         
-        [ProtoMember(1)]
+        [ProtoMember(1, IsRequired = true)]
         [S8ServerDefaultValue(0)]
         public bool isHintsEnabled;
     }
